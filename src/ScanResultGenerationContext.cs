@@ -161,7 +161,7 @@ namespace BaseLibrary.Serializers
         {
             JsonPropertyInfo[] properties = new JsonPropertyInfo[4];
 
-            JsonPropertyInfo isMalwareInfo = JsonMetadataServices.CreatePropertyInfo<bool>(options, new JsonPropertyInfoValues<bool>
+            properties[0] = JsonMetadataServices.CreatePropertyInfo<bool>(options, new JsonPropertyInfoValues<bool>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -177,8 +177,7 @@ namespace BaseLibrary.Serializers
                 PropertyName = "IsMalware",
                 JsonPropertyName = null
             });
-            properties[0] = isMalwareInfo;
-            JsonPropertyInfo nameInfo = JsonMetadataServices.CreatePropertyInfo<string>(options, new JsonPropertyInfoValues<string>
+            properties[1] = JsonMetadataServices.CreatePropertyInfo<string>(options, new JsonPropertyInfoValues<string>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -194,8 +193,7 @@ namespace BaseLibrary.Serializers
                 PropertyName = "Name",
                 JsonPropertyName = null
             });
-            properties[1] = nameInfo;
-            JsonPropertyInfo malwareScoreInfo = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>
+            properties[2] = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -211,8 +209,7 @@ namespace BaseLibrary.Serializers
                 PropertyName = "MalwareScore",
                 JsonPropertyName = null
             });
-            properties[2] = malwareScoreInfo;
-            JsonPropertyInfo pathInfo = JsonMetadataServices.CreatePropertyInfo<string>(options, new JsonPropertyInfoValues<string>
+            properties[3] = JsonMetadataServices.CreatePropertyInfo<string>(options, new JsonPropertyInfoValues<string>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -228,7 +225,6 @@ namespace BaseLibrary.Serializers
                 PropertyName = "Path",
                 JsonPropertyName = null
             });
-            properties[3] = pathInfo;
 
             return properties;
         }
